@@ -294,9 +294,9 @@ namespace alvoVan.Tests
 			}
 
 			Find<CheckBox>("weaponDrawcheckBox").Checked = false;
-			Assert.Empty(weapons.Values.Where(Cells(View()).Contains));
+			Assert.DoesNotContain(Cells(View()), weapons.ContainsValue);
 			Find<CheckBox>("shieldDrawcheckBox").Checked = false;
-			Assert.Empty(shields.Where(Cells(View()).Contains));
+			Assert.DoesNotContain(Cells(View()), shields.Contains);
 		}
 
 		[Fact]
