@@ -14,37 +14,20 @@ namespace alvoVan.Tests
 	/// Drives the real MainForm through its controls, menus and dialogs. The sheet made here fills
 	/// each 64-px block with its own colour, so a view pixel tells which block of the sheet it shows.
 	/// </summary>
-	public class MainFormTests : IDisposable, IClassFixture<MainFormTests.TempFolder>
+	public class MainFormTests : IDisposable
 	{
-		/// <summary>
-		/// One folder of a fixed name: Mono's file dialogs reopen the last folder used, even in a
-		/// later run, and stop on an error box when it is gone.
-		/// </summary>
-		public class TempFolder : IDisposable
-		{
-			public readonly string Path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "EditChecker.Tests");
-
-			public TempFolder()
-			{
-				Dispose();
-				Directory.CreateDirectory(Path);
-			}
-
-			public void Dispose()
-			{
-				if(Directory.Exists(Path))
-				{
-					Directory.Delete(Path, true);
-				}
-			}
-		}
-
+		// Kept after the run: Mono's file dialogs reopen the last folder used, even in a later
+		// run, and stop on an error box when it is gone.
+		readonly string dir = Path.Combine(Path.GetTempPath(), "EditChecker.Tests");
 		readonly MainForm form = new MainForm();
-		readonly string dir;
 
-		public MainFormTests(TempFolder folder)
+		public MainFormTests()
 		{
-			dir = folder.Path;
+			if(Directory.Exists(dir))
+			{
+				Directory.Delete(dir, true);
+			}
+			Directory.CreateDirectory(dir);
 			form.Show();
 		}
 
