@@ -98,7 +98,6 @@ namespace alvoVan.Tests
 		Bitmap View()
 		{
 			PictureBox head = Find<PictureBox>("head");
-			head.Refresh();
 			Bitmap view = new Bitmap(head.Width, head.Height);
 			head.DrawToBitmap(view, new Rectangle(0, 0, head.Width, head.Height));
 			return view;
