@@ -16,8 +16,9 @@ namespace alvoVan.Tests
 	/// </summary>
 	public class MainFormTests : IDisposable
 	{
-		// Kept after the run: Mono's file dialogs reopen the last folder used, even in a later
-		// run, and stop on an error box when it is gone.
+		// One fixed folder: Mono's file dialogs reopen the last folder used, even in a later run,
+		// and stop on an error box when it is gone. That history is kept in the test host's own
+		// HOME (test.runsettings), so the user's is neither read nor changed.
 		readonly string dir = Path.Combine(Path.GetTempPath(), "EditChecker.Tests");
 		readonly MainForm form = new MainForm();
 
