@@ -22,6 +22,12 @@ namespace alvoVan.Tests
 		readonly string dir = Path.Combine(Path.GetTempPath(), "EditChecker.Tests");
 		readonly MainForm form = new MainForm();
 
+		// An exception in a handler fails the test, and no error window waits for an answer.
+		static MainFormTests()
+		{
+			Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+		}
+
 		public MainFormTests()
 		{
 			if(Directory.Exists(dir))
@@ -155,6 +161,9 @@ namespace alvoVan.Tests
 			};
 		}
 
+		// The menu opens any file name. Sheets opened through it are not named .png, since Mono's
+		// dialog makes thumbnails of the images that it lists on a thread that can deadlock with
+		// the Open click.
 		void Open(string path, params Action<Form>[] more)
 		{
 			Answer(Menu(0, 0).PerformClick, new[] { TypeFileName(path) }.Concat(more).ToArray());
@@ -189,7 +198,7 @@ namespace alvoVan.Tests
 		[Fact]
 		public void OpenFileDrawsASheetAndRejectsOtherSizes()
 		{
-			Open(Sheet(1024, "sheet.png"));
+			Open(Sheet(1024, "sheet.dat"));
 			Bitmap view = View();
 			Assert.Equal(FrontHair, Shown(view, 70, 45));
 			Assert.Equal(BackHair, Shown(view, 380, 188));
@@ -197,7 +206,7 @@ namespace alvoVan.Tests
 			Assert.Equal(Block(401, 563), Shown(view, 280, 270));
 
 			var messages = new List<string>();
-			Open(Sheet(512, "small.png"), ReadMessage(messages));
+			Open(Sheet(512, "small.dat"), ReadMessage(messages));
 			Assert.StartsWith("The file is not in the required format.", messages.Single());
 			Assert.True(White(View()));
 		}
@@ -235,7 +244,7 @@ namespace alvoVan.Tests
 		[Fact]
 		public void GenderSwitchesBetweenTheTwoLayouts()
 		{
-			Open(Sheet(1024, "sheet.png"));
+			Open(Sheet(1024, "sheet.dat"));
 			Point male = Block(688, 874), female = Block(87, 245);
 			Assert.Equal(male, Shown(View(), 150, 200));
 			Find<RadioButton>("womanDrawOnButton").Checked = true;
@@ -247,7 +256,7 @@ namespace alvoVan.Tests
 		[Fact]
 		public void ZoomScalesTheView()
 		{
-			Open(Sheet(1024, "sheet.png"));
+			Open(Sheet(1024, "sheet.dat"));
 			ComboBox zoom = Find<ComboBox>("scaleComboBox");
 			foreach(float scale in new[] { 2f, 1.5f, 1f })
 			{
@@ -262,7 +271,7 @@ namespace alvoVan.Tests
 		[Fact]
 		public void EquipmentChoicesDrawTheirOwnCells()
 		{
-			Open(Sheet(1024, "sheet.png"));
+			Open(Sheet(1024, "sheet.dat"));
 			var weapons = new Dictionary<string, Point> {
 				{ "swordOnButton", new Point(641, 1) }, { "yariOnButton", new Point(641, 129) },
 				{ "tankenOnButton", new Point(641, 257) }, { "donkiOnButton", new Point(513, 129) },
@@ -285,7 +294,7 @@ namespace alvoVan.Tests
 		[Fact]
 		public void HairDepthKnobsMoveHairPartsBehindOrInFront()
 		{
-			Open(Sheet(1024, "sheet.png"));
+			Open(Sheet(1024, "sheet.dat"));
 			TrackBar front = Find<TrackBar>("trackBar1");
 			Action<TrackBar, int> click = (bar, x) =>
 			{
@@ -310,7 +319,7 @@ namespace alvoVan.Tests
 		[Fact]
 		public void SaveWritesTheDisplayedImage()
 		{
-			Open(Sheet(1024, "sheet.png"));
+			Open(Sheet(1024, "sheet.dat"));
 			ComboBox zoom = Find<ComboBox>("scaleComboBox");
 			zoom.SelectedIndex = 1;
 			Call(zoom, "OnSelectionChangeCommitted", EventArgs.Empty);
