@@ -168,7 +168,10 @@ namespace alvoVan
 			Rectangle destinationRectangle = new Rectangle(0, 0, head.Width, head.Height);
 			rectangle = destinationRectangle;
 			Color White = Color.White;
-			e.Graphics.FillRectangle(new SolidBrush(White), rectangle);
+			using(SolidBrush brush = new SolidBrush(White))
+			{
+				e.Graphics.FillRectangle(brush, rectangle);
+			}
 			if(pngData != null)
 			{
 				// Append keeps zoom as the last step. Every sprite below is placed in unscaled
@@ -717,7 +720,10 @@ namespace alvoVan
 			Rectangle destinationRectangle = new Rectangle(0, 0, head.Width, head.Height);
 			rectangle = destinationRectangle;
 			Color White = Color.White;
-			e.Graphics.FillRectangle(new SolidBrush(White), rectangle);
+			using(SolidBrush brush = new SolidBrush(White))
+			{
+				e.Graphics.FillRectangle(brush, rectangle);
+			}
 			if(pngData != null)
 			{
 				e.Graphics.ScaleTransform(scaleVal, scaleVal);
@@ -2291,6 +2297,7 @@ namespace alvoVan
 				rect = rectangle;
 				head.DrawToBitmap(saveDrawBmp, rect);
 				saveDrawBmp.Save(fileName, ImageFormat.Png);
+				saveDrawBmp.Dispose();
 			}
 		}
 		
