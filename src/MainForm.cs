@@ -2139,19 +2139,42 @@ namespace alvoVan
 			AnimeOpenFileDialog.Multiselect = false;
 			if(AnimeOpenFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				pngData = new Bitmap(Image.FromStream(AnimeOpenFileDialog.OpenFile()));
+				// The copy in pngData is always 32bpp ARGB, so the alpha check reads the file's own
+				// format.
+				bool alphaFormat = false;
+				try
+				{
+					using(System.IO.Stream stream = AnimeOpenFileDialog.OpenFile())
+					using(Image image = Image.FromStream(stream))
+					{
+						if(pngData != null)
+						{
+							pngData.Dispose();
+						}
+						pngData = new Bitmap(image);
+						alphaFormat = Image.IsAlphaPixelFormat(image.PixelFormat);
+					}
+				}
+				catch(ArgumentException)
+				{
+					// The file is not an image.
+					pngData = null;
+					head.Refresh();
+					MessageBox.Show("The file is not in the required format.\nRequired Format: 1024x1024 pixel, 32-bit PNG.");
+				}
 				if(pngData != null)
 				{
 					// Cells reach x and y 1022 (897 + 125), and every offset assumes the sheet's
 					// 128-px grid, so only exactly 1024x1024 is accepted. On rejection pngData is
 					// cleared, and the repaint shows only the white fill.
-					if(pngData.Width == 1024 && pngData.Height == 1024 && Image.IsAlphaPixelFormat(pngData.PixelFormat))
+					if(pngData.Width == 1024 && pngData.Height == 1024 && alphaFormat)
 					{
 						head.Refresh();
 						head.Visible = true;
 					}
 					else
 					{
+						pngData.Dispose();
 						pngData = null;
 						head.Refresh();
 						MessageBox.Show("The file is not in the required format.\nRequired Format: 1024x1024 pixel, 32-bit PNG.");
@@ -2180,6 +2203,8 @@ namespace alvoVan
 		void MainForm_DragDrop(object sender, DragEventArgs e)
 		{
 			string[] fileName = null;
+			// A sheet already held passed the check when it was loaded.
+			bool alphaFormat = true;
 			fileName = (string[])e.Data.GetData(DataFormats.FileDrop);
 			// Only the first dropped path is used. A folder fails Exists and is skipped without a
 			// message.
@@ -2189,7 +2214,25 @@ namespace alvoVan
 				// the error.
 				if(string.Compare(fileName[0].Substring(fileName[0].Length - 3, 3), "png") == 0 || string.Compare(fileName[0].Substring(fileName[0].Length - 3, 3), "PNG") == 0)
 				{
-					pngData = new Bitmap(Image.FromFile(fileName[0]));
+					try
+					{
+						using(Image image = Image.FromFile(fileName[0]))
+						{
+							if(pngData != null)
+							{
+								pngData.Dispose();
+							}
+							pngData = new Bitmap(image);
+							alphaFormat = Image.IsAlphaPixelFormat(image.PixelFormat);
+						}
+					}
+					catch(OutOfMemoryException)
+					{
+						// The file is not an image.
+						pngData = null;
+						head.Refresh();
+						MessageBox.Show("The file is not in the required format.\nRequired Format: 1024x1024 pixel, 32-bit PNG.");
+					}
 				}
 				else
 				{
@@ -2201,13 +2244,14 @@ namespace alvoVan
 			// sheet already held.
 			if(pngData != null)
 			{
-				if(pngData.Width == 1024 && pngData.Height == 1024 && Image.IsAlphaPixelFormat(pngData.PixelFormat))
+				if(pngData.Width == 1024 && pngData.Height == 1024 && alphaFormat)
 				{
 					head.Refresh();
 					head.Visible = true;
 				}
 				else
 				{
+					pngData.Dispose();
 					pngData = null;
 					head.Refresh();
 					MessageBox.Show("The file is not in the required format.\nRequired Format: 1024x1024 pixel, 32-bit PNG.");

@@ -209,6 +209,10 @@ namespace alvoVan.Tests
 			Open(Sheet(512, "small.dat"), ReadMessage(messages));
 			Assert.StartsWith("The file is not in the required format.", messages.Single());
 			Assert.True(White(View()));
+			string corrupt = Path.Combine(dir, "corrupt.dat");
+			File.WriteAllText(corrupt, "not an image");
+			Open(corrupt, ReadMessage(messages));
+			Assert.StartsWith("The file is not in the required format.", messages.Last());
 		}
 
 		[Fact]
@@ -237,6 +241,12 @@ namespace alvoVan.Tests
 			drop(Sheet(1024, "sheet.PNG"));
 			Assert.Equal(FrontHair, Shown(View(), 70, 45));
 			drop(Sheet(512, "small.png"));
+			Assert.StartsWith("The file is not in the required format.", messages.Last());
+			Assert.True(White(View()));
+			drop(Sheet(1024, "sheet.png"));
+			string corrupt = Path.Combine(dir, "corrupt.png");
+			File.WriteAllText(corrupt, "not an image");
+			drop(corrupt);
 			Assert.StartsWith("The file is not in the required format.", messages.Last());
 			Assert.True(White(View()));
 		}
