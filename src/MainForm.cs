@@ -2158,6 +2158,10 @@ namespace alvoVan
 				catch(ArgumentException)
 				{
 					// The file is not an image.
+					if(pngData != null)
+					{
+						pngData.Dispose();
+					}
 					pngData = null;
 					head.Refresh();
 					MessageBox.Show("The file is not in the required format.\nRequired Format: 1024x1024 pixel, 32-bit PNG.");
@@ -2229,6 +2233,10 @@ namespace alvoVan
 					catch(OutOfMemoryException)
 					{
 						// The file is not an image.
+						if(pngData != null)
+						{
+							pngData.Dispose();
+						}
 						pngData = null;
 						head.Refresh();
 						MessageBox.Show("The file is not in the required format.\nRequired Format: 1024x1024 pixel, 32-bit PNG.");
