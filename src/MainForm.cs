@@ -2142,15 +2142,16 @@ namespace alvoVan
 				// The copy in pngData is always 32bpp ARGB, so the alpha check reads the file's own
 				// format.
 				bool alphaFormat = false;
+				if(pngData != null)
+				{
+					pngData.Dispose();
+					pngData = null;
+				}
 				try
 				{
 					using(System.IO.Stream stream = AnimeOpenFileDialog.OpenFile())
 					using(Image image = Image.FromStream(stream))
 					{
-						if(pngData != null)
-						{
-							pngData.Dispose();
-						}
 						pngData = new Bitmap(image);
 						alphaFormat = Image.IsAlphaPixelFormat(image.PixelFormat);
 					}
@@ -2158,11 +2159,6 @@ namespace alvoVan
 				catch(ArgumentException)
 				{
 					// The file is not an image.
-					if(pngData != null)
-					{
-						pngData.Dispose();
-					}
-					pngData = null;
 					head.Refresh();
 					MessageBox.Show("The file is not in the required format.\nRequired Format: 1024x1024 pixel, 32-bit PNG.");
 				}
@@ -2218,14 +2214,15 @@ namespace alvoVan
 				// the error.
 				if(string.Compare(fileName[0].Substring(fileName[0].Length - 3, 3), "png") == 0 || string.Compare(fileName[0].Substring(fileName[0].Length - 3, 3), "PNG") == 0)
 				{
+					if(pngData != null)
+					{
+						pngData.Dispose();
+						pngData = null;
+					}
 					try
 					{
 						using(Image image = Image.FromFile(fileName[0]))
 						{
-							if(pngData != null)
-							{
-								pngData.Dispose();
-							}
 							pngData = new Bitmap(image);
 							alphaFormat = Image.IsAlphaPixelFormat(image.PixelFormat);
 						}
@@ -2233,11 +2230,6 @@ namespace alvoVan
 					catch(OutOfMemoryException)
 					{
 						// The file is not an image.
-						if(pngData != null)
-						{
-							pngData.Dispose();
-						}
-						pngData = null;
 						head.Refresh();
 						MessageBox.Show("The file is not in the required format.\nRequired Format: 1024x1024 pixel, 32-bit PNG.");
 					}
