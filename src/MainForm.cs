@@ -145,7 +145,7 @@ namespace alvoVan
 		/// <summary>
 		/// Releases the components container when one is present.
 		/// </summary>
-		void kv()
+		void disposeComponents()
 		{
 			if(components != null)
 			{
@@ -2724,8 +2724,8 @@ namespace alvoVan
 			{
 				try
 				{
-					// kv runs inside try so that base.Dispose still runs if it throws.
-					kv();
+					// Inside try, so that base.Dispose still runs if disposeComponents throws.
+					disposeComponents();
 				}
 				finally
 				{
