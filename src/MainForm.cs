@@ -180,8 +180,8 @@ namespace alvoVan
 				e.Graphics.ScaleTransform(scaleVal, scaleVal, System.Drawing.Drawing2D.MatrixOrder.Append);
 				// head is resized to the zoomed layout, 450 x 1.5 = 675 at 150%. saveDrawPicbutton
 				// captures this size.
-				head.Width = (int)(450.0 * (double)scaleVal);
-				head.Height = (int)(450.0 * (double)scaleVal);
+				head.Width = (int)(450.0 * scaleVal);
+				head.Height = (int)(450.0 * scaleVal);
 
 				// Each hair part is tested against all five depth values at fixed points in this
 				// sequence, so it is drawn exactly once, and later draws land on top. Values -2
@@ -192,57 +192,57 @@ namespace alvoVan
 					// Width and height shrink as zoom grows: 126 - ceil(1) = 125 at 100%, 124 at
 					// 150% and 200%, 123 at 3x. Less of each cell's far edge is sampled once the
 					// image is scaled.
-					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[0] == -2)
 				{
-					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 20, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[1] == -1)
 				{
-					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[0] == -1)
 				{
-					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 20, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[1] == 0)
 				{
-					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 70, rectangle, graphicsUnit);
 				}
 
 				// Fixed front-view cells. They cover hair at -2 and -1 and the rear part at 0.
 				// They are covered by the front part at 0 and by anything at 1 or 2.
-				rectangle = new Rectangle(513, 65, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(513, 65, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 76, 146, rectangle, graphicsUnit);
-				rectangle = new Rectangle(577, 65, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(577, 65, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 116, 146, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 129, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 129, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 64, 84, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 1, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 1, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 64, 40, rectangle, graphicsUnit);
 				if(hairPartsPriority[0] == 0)
 				{
-					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 20, rectangle, graphicsUnit);
 				}
 
-				rectangle = new Rectangle(577, 1, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(577, 1, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 123, 124, rectangle, graphicsUnit);
 				// The front-view shield lies above the body cells and front hair at 0, and below
 				// the weapon and everything drawn after it.
 				if(bDrawShieldFlag)
 				{
-					rectangle = new Rectangle(641, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(641, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 103, 95, rectangle, graphicsUnit);
 				}
 
@@ -298,53 +298,53 @@ namespace alvoVan
 				// Right after ResetTransform the matrix is identity, so prepending or appending
 				// the scale gives the same result.
 				e.Graphics.ScaleTransform(scaleVal, scaleVal);
-				rectangle = new Rectangle(513, 1, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(513, 1, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 69, 124, rectangle, graphicsUnit);
 				if(hairPartsPriority[1] == 1)
 				{
-					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[0] == 1)
 				{
-					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 20, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[1] == 2)
 				{
-					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[0] == 2)
 				{
-					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 20, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[3] == -2)
 				{
-					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[2] == -2)
 				{
-					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 220, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[3] == -1)
 				{
-					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[2] == -1)
 				{
-					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 220, rectangle, graphicsUnit);
 				}
 				e.Graphics.ResetTransform();
@@ -392,23 +392,23 @@ namespace alvoVan
 				e.Graphics.DrawImage(pngData, 0, 0, rectangle, graphicsUnit);
 				e.Graphics.ResetTransform();
 				e.Graphics.ScaleTransform(scaleVal, scaleVal);
-				rectangle = new Rectangle(513, 321, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(513, 321, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 90, 342, rectangle, graphicsUnit);
-				rectangle = new Rectangle(577, 321, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(577, 321, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 95, 346, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 385, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 385, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 63, 284, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 257, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 257, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 64, 240, rectangle, graphicsUnit);
 				if(hairPartsPriority[3] == 0)
 				{
-					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[2] == 0)
 				{
-					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 220, rectangle, graphicsUnit);
 				}
 				
@@ -423,55 +423,55 @@ namespace alvoVan
 				e.Graphics.ScaleTransform(scaleVal, scaleVal);
 				if(bDrawShieldFlag)
 				{
-					rectangle = new Rectangle(769, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(769, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 75, 292, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[3] == 1)
 				{
-					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[2] == 1)
 				{
-					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 220, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[3] == 2)
 				{
-					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[2] == 2)
 				{
-					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 220, rectangle, graphicsUnit);
 				}
 				
 				if(hairPartsPriority[5] == -2)
 				{
-					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[4] == -2)
 				{
-					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 220, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[5] == -1)
 				{
-					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[4] == -1)
 				{
-					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 220, rectangle, graphicsUnit);
 				}
 				
@@ -479,7 +479,7 @@ namespace alvoVan
 				// In the left view the shield comes after the body cells.
 				if(bDrawShieldFlag)
 				{
-					rectangle = new Rectangle(769, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(769, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 286, 288, rectangle, graphicsUnit);
 				}
 
@@ -492,23 +492,23 @@ namespace alvoVan
 				e.Graphics.DrawImage(pngData, 0, 0, rectangle, graphicsUnit);
 				e.Graphics.ResetTransform();
 				e.Graphics.ScaleTransform(scaleVal, scaleVal);
-				rectangle = new Rectangle(577, 577, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(577, 577, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 302, 342, rectangle, graphicsUnit);
-				rectangle = new Rectangle(513, 577, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(513, 577, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 297, 346, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 265, 284, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 513, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 513, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 264, 240, rectangle, graphicsUnit);
 				if(hairPartsPriority[5] == 0)
 				{
-					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[4] == 0)
 				{
-					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 220, rectangle, graphicsUnit);
 				}
 				
@@ -561,25 +561,25 @@ namespace alvoVan
 				e.Graphics.ScaleTransform(scaleVal, scaleVal);
 				if(hairPartsPriority[5] == 1)
 				{
-					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[4] == 1)
 				{
-					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 220, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[5] == 2)
 				{
-					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[4] == 2)
 				{
-					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 220, rectangle, graphicsUnit);
 				}
 				
@@ -587,25 +587,25 @@ namespace alvoVan
 				// column at x 385.
 				if(hairPartsPriority[7] == -2)
 				{
-					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[6] == -2)
 				{
-					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 20, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[7] == -1)
 				{
-					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[6] == -1)
 				{
-					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 20, rectangle, graphicsUnit);
 				}
 				
@@ -649,59 +649,59 @@ namespace alvoVan
 				}
 				e.Graphics.ScaleTransform(scaleVal, scaleVal);
 				
-				rectangle = new Rectangle(513, 769, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(513, 769, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 323, 124, rectangle, graphicsUnit);
-				rectangle = new Rectangle(577, 833, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(577, 833, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 276, 146, rectangle, graphicsUnit);
-				rectangle = new Rectangle(513, 833, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(513, 833, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 316, 146, rectangle, graphicsUnit);
 				if(bDrawShieldFlag)
 				{
-					rectangle = new Rectangle(513, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(513, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 225, 95, rectangle, graphicsUnit);
 				}
 
-				rectangle = new Rectangle(577, 769, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(577, 769, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 269, 124, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 264, 84, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 264, 40, rectangle, graphicsUnit);
 				// In the back view, slots 0, 1 and 2 all follow the last body cell. Among them,
 				// only the order between the two hair parts changes.
 				if(hairPartsPriority[7] == 0)
 				{
-					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[6] == 0)
 				{
-					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 20, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[7] == 1)
 				{
-					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[6] == 1)
 				{
-					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 20, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[7] == 2)
 				{
-					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[6] == 2)
 				{
-					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 20, rectangle, graphicsUnit);
 				}
 				e.Graphics.ResetTransform();
@@ -727,30 +727,30 @@ namespace alvoVan
 			if(pngData != null)
 			{
 				e.Graphics.ScaleTransform(scaleVal, scaleVal);
-				head.Width = (int)(450.0 * (double)scaleVal);
-				head.Height = (int)(450.0 * (double)scaleVal);
+				head.Width = (int)(450.0 * scaleVal);
+				head.Height = (int)(450.0 * scaleVal);
 
 				if(hairPartsPriority[1] == -2)
 				{
-					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[0] == -2)
 				{
-					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 20, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[1] == -1)
 				{
-					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[0] == -1)
 				{
-					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 20, rectangle, graphicsUnit);
 				}
 				
@@ -758,30 +758,30 @@ namespace alvoVan
 				// and by hair at 0, 1 or 2.
 				if(bDrawShieldFlag)
 				{
-					rectangle = new Rectangle(641, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(641, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 98, 81, rectangle, graphicsUnit);
 				}
 
-				rectangle = new Rectangle(577, 1, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(577, 1, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 127, 114, rectangle, graphicsUnit);
 
 				if(hairPartsPriority[1] == 0)
 				{
-					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 70, rectangle, graphicsUnit);
 				}
 
-				rectangle = new Rectangle(577, 65, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(577, 65, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 116, 142, rectangle, graphicsUnit);
-				rectangle = new Rectangle(513, 65, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(513, 65, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 76, 146, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 129, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 129, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 64, 84, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 1, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 1, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 64, 40, rectangle, graphicsUnit);
 				if(hairPartsPriority[0] == 0)
 				{
-					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 20, rectangle, graphicsUnit);
 				}
 				
@@ -821,53 +821,53 @@ namespace alvoVan
 					e.Graphics.ResetTransform();
 				}
 				e.Graphics.ScaleTransform(scaleVal, scaleVal, System.Drawing.Drawing2D.MatrixOrder.Append);
-				rectangle = new Rectangle(513, 1, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(513, 1, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 68, 127, rectangle, graphicsUnit);
 				if(hairPartsPriority[1] == 1)
 				{
-					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[0] == 1)
 				{
-					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 20, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[1] == 2)
 				{
-					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 129, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[0] == 2)
 				{
-					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 1, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 20, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[3] == -2)
 				{
-					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[2] == -2)
 				{
-					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 220, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[3] == -1)
 				{
-					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[2] == -1)
 				{
-					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 220, rectangle, graphicsUnit);
 				}
 				e.Graphics.ResetTransform();
@@ -915,23 +915,23 @@ namespace alvoVan
 				e.Graphics.DrawImage(pngData, 0, 0, rectangle, graphicsUnit);
 				e.Graphics.ResetTransform();
 				e.Graphics.ScaleTransform(scaleVal, scaleVal, System.Drawing.Drawing2D.MatrixOrder.Append);
-				rectangle = new Rectangle(513, 321, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(513, 321, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 90, 342, rectangle, graphicsUnit);
-				rectangle = new Rectangle(577, 321, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(577, 321, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 95, 346, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 385, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 385, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 63, 284, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 257, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 257, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 64, 240, rectangle, graphicsUnit);
 				if(hairPartsPriority[3] == 0)
 				{
-					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[2] == 0)
 				{
-					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 220, rectangle, graphicsUnit);
 				}
 				
@@ -946,61 +946,61 @@ namespace alvoVan
 				e.Graphics.ScaleTransform(scaleVal, scaleVal, System.Drawing.Drawing2D.MatrixOrder.Append);
 				if(bDrawShieldFlag)
 				{
-					rectangle = new Rectangle(769, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(769, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 90, 288, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[3] == 1)
 				{
-					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[2] == 1)
 				{
-					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 220, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[3] == 2)
 				{
-					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 385, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[2] == 2)
 				{
-					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 257, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 64, 220, rectangle, graphicsUnit);
 				}
 				
 				if(hairPartsPriority[5] == -2)
 				{
-					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[4] == -2)
 				{
-					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 220, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[5] == -1)
 				{
-					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[4] == -1)
 				{
-					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 220, rectangle, graphicsUnit);
 				}
 				
 				if(bDrawShieldFlag)
 				{
-					rectangle = new Rectangle(513, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(513, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 244, 279, rectangle, graphicsUnit);
 				}
 
@@ -1013,23 +1013,23 @@ namespace alvoVan
 				e.Graphics.DrawImage(pngData, 0, 0, rectangle, graphicsUnit);
 				e.Graphics.ResetTransform();
 				e.Graphics.ScaleTransform(scaleVal, scaleVal, System.Drawing.Drawing2D.MatrixOrder.Append);
-				rectangle = new Rectangle(577, 577, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(577, 577, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 302, 342, rectangle, graphicsUnit);
-				rectangle = new Rectangle(513, 577, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(513, 577, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 297, 346, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 265, 284, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 513, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 513, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 264, 240, rectangle, graphicsUnit);
 				if(hairPartsPriority[5] == 0)
 				{
-					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[4] == 0)
 				{
-					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 220, rectangle, graphicsUnit);
 				}
 				
@@ -1079,49 +1079,49 @@ namespace alvoVan
 				e.Graphics.ScaleTransform(scaleVal, scaleVal, System.Drawing.Drawing2D.MatrixOrder.Append);
 				if(hairPartsPriority[5] == 1)
 				{
-					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[4] == 1)
 				{
-					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 220, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[5] == 2)
 				{
-					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 270, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[4] == 2)
 				{
-					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 513, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 220, rectangle, graphicsUnit);
 				}
 				
 				if(hairPartsPriority[7] == -2)
 				{
-					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[6] == -2)
 				{
-					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 20, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[7] == -1)
 				{
-					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[6] == -1)
 				{
-					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 20, rectangle, graphicsUnit);
 				}
 				
@@ -1169,55 +1169,55 @@ namespace alvoVan
 				e.Graphics.DrawImage(pngData, 0, 0, rectangle, graphicsUnit);
 				e.Graphics.ResetTransform();
 				e.Graphics.ScaleTransform(scaleVal, scaleVal, System.Drawing.Drawing2D.MatrixOrder.Append);
-				rectangle = new Rectangle(513, 833, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(513, 833, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 316, 142, rectangle, graphicsUnit);
-				rectangle = new Rectangle(577, 833, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(577, 833, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 276, 146, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 264, 84, rectangle, graphicsUnit);
-				rectangle = new Rectangle(1, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(1, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 264, 40, rectangle, graphicsUnit);
 				if(hairPartsPriority[7] == 0)
 				{
-					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[6] == 0)
 				{
-					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 20, rectangle, graphicsUnit);
 				}
 
-				rectangle = new Rectangle(577, 769, 62 - (int)Math.Ceiling((double)scaleVal), 62 - (int)Math.Ceiling((double)scaleVal));
+				rectangle = new Rectangle(577, 769, 62 - (int)Math.Ceiling(scaleVal), 62 - (int)Math.Ceiling(scaleVal));
 				e.Graphics.DrawImage(pngData, 265, 128, rectangle, graphicsUnit);
 				if(bDrawShieldFlag)
 				{
-					rectangle = new Rectangle(641, 641, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(641, 641, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 229, 85, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[7] == 1)
 				{
-					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[6] == 1)
 				{
-					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 20, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[7] == 2)
 				{
-					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(257, 897, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 70, rectangle, graphicsUnit);
 				}
 
 				if(hairPartsPriority[6] == 2)
 				{
-					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling((double)scaleVal), 126 - (int)Math.Ceiling((double)scaleVal));
+					rectangle = new Rectangle(385, 769, 126 - (int)Math.Ceiling(scaleVal), 126 - (int)Math.Ceiling(scaleVal));
 					e.Graphics.DrawImage(pngData, 264, 20, rectangle, graphicsUnit);
 				}
 				
