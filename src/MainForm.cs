@@ -163,12 +163,9 @@ namespace alvoVan
 		/// </summary>
 		void drawManChar(PaintEventArgs e)
 		{
-			Rectangle rectangle = new Rectangle();
+			Rectangle rectangle = new Rectangle(0, 0, head.Width, head.Height);
 			GraphicsUnit graphicsUnit = GraphicsUnit.Pixel;
-			Rectangle destinationRectangle = new Rectangle(0, 0, head.Width, head.Height);
-			rectangle = destinationRectangle;
-			Color White = Color.White;
-			using(SolidBrush brush = new SolidBrush(White))
+			using(SolidBrush brush = new SolidBrush(Color.White))
 			{
 				e.Graphics.FillRectangle(brush, rectangle);
 			}
@@ -715,12 +712,9 @@ namespace alvoVan
 		/// </summary>
 		void drawWomanChar(PaintEventArgs e)
 		{
-			Rectangle rectangle = new Rectangle();
+			Rectangle rectangle = new Rectangle(0, 0, head.Width, head.Height);
 			GraphicsUnit graphicsUnit = GraphicsUnit.Pixel;
-			Rectangle destinationRectangle = new Rectangle(0, 0, head.Width, head.Height);
-			rectangle = destinationRectangle;
-			Color White = Color.White;
-			using(SolidBrush brush = new SolidBrush(White))
+			using(SolidBrush brush = new SolidBrush(Color.White))
 			{
 				e.Graphics.FillRectangle(brush, rectangle);
 			}
@@ -2202,10 +2196,9 @@ namespace alvoVan
 		
 		void MainForm_DragDrop(object sender, DragEventArgs e)
 		{
-			string[] fileName = null;
+			string[] fileName = (string[])e.Data.GetData(DataFormats.FileDrop);
 			// A sheet already held passed the check when it was loaded.
 			bool alphaFormat = true;
-			fileName = (string[])e.Data.GetData(DataFormats.FileDrop);
 			// Only the first dropped path is used. A folder fails Exists and is skipped without a
 			// message.
 			if(System.IO.File.Exists(fileName[0]))
@@ -2325,20 +2318,16 @@ namespace alvoVan
 		
 		void saveDrawPicbutton_Click(object sender, EventArgs e)
 		{
-			Bitmap saveDrawBmp = null;
-			Rectangle rect = new Rectangle();
-			string fileName = null;
 			AnimeSaveFileDialog.Filter = "png (*.png)|*.png";
 			// The length check skips saving when the dialog returns OK with an empty name.
 			if(AnimeSaveFileDialog.ShowDialog() == DialogResult.OK && AnimeSaveFileDialog.FileName.Length > 0)
 			{
-				fileName = AnimeSaveFileDialog.FileName;
+				string fileName = AnimeSaveFileDialog.FileName;
 				// Captured at head's current size, which the paint code set to 450 x zoom, e.g.
 				// 900x900 at 200%. DrawToBitmap raises Paint, so the figures are rendered into the
 				// file.
-				saveDrawBmp = new Bitmap(head.Width, head.Height);
-				Rectangle rectangle = new Rectangle(0, 0, head.Width, head.Height);
-				rect = rectangle;
+				Bitmap saveDrawBmp = new Bitmap(head.Width, head.Height);
+				Rectangle rect = new Rectangle(0, 0, head.Width, head.Height);
 				head.DrawToBitmap(saveDrawBmp, rect);
 				saveDrawBmp.Save(fileName, ImageFormat.Png);
 				saveDrawBmp.Dispose();
@@ -2347,12 +2336,10 @@ namespace alvoVan
 		
 		void scaleComboBox_SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			int num = 0;
 			// The index follows the item order 100%, 150%, 200%. A value of -1, meaning nothing
 			// selected, falls through to 1. SelectionChangeCommitted fires only on a pick from the
 			// list, so typing into the box leaves the zoom as it was.
-			num = scaleComboBox.SelectedIndex;
-			switch(num)
+			switch(scaleComboBox.SelectedIndex)
 			{
 				case 0:
 					scaleVal = 1f;
@@ -2432,10 +2419,7 @@ namespace alvoVan
 			// trackBar1 at 44 and the window frame. Each 20-px band is one step: up to 548 gives
 			// -2, 549-568 gives -1, 569-588 gives 0, 589-608 gives 1 and 609-628 gives 2. Beyond
 			// 628 nothing is changed.
-			int num = 0;
-			Point mousePosition = MousePosition;
-			Point location = Location;
-			num = mousePosition.X - location.X;
+			int num = MousePosition.X - Location.X;
 			if(num <= 548)
 			{
 				trackBar1.Value = -2;
@@ -2469,10 +2453,7 @@ namespace alvoVan
 		//3
 		void trackBar3_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = 0;
-			Point mousePosition = MousePosition;
-			Point location = Location;
-			num = mousePosition.X - location.X;
+			int num = MousePosition.X - Location.X;
 			if(num <= 548)
 			{
 				trackBar3.Value = -2;
@@ -2504,10 +2485,7 @@ namespace alvoVan
 		//5
 		void trackBar5_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = 0;
-			Point mousePosition = MousePosition;
-			Point location = Location;
-			num = mousePosition.X - location.X;
+			int num = MousePosition.X - Location.X;
 			if(num <= 548)
 			{
 				trackBar5.Value = -2;
@@ -2539,10 +2517,7 @@ namespace alvoVan
 		//7
 		void trackBar7_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = 0;
-			Point mousePosition = MousePosition;
-			Point location = Location;
-			num = mousePosition.X - location.X;
+			int num = MousePosition.X - Location.X;
 			if(num <= 548)
 			{
 				trackBar7.Value = -2;
@@ -2574,10 +2549,7 @@ namespace alvoVan
 		//2
 		void trackBar2_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = 0;
-			Point mousePosition = MousePosition;
-			Point location = Location;
-			num = mousePosition.X - location.X;
+			int num = MousePosition.X - Location.X;
 			// Same bands as the front-parts column, shifted right by 125, the distance between the
 			// two trackbar columns (169 - 44).
 			if(num <= 673)
@@ -2611,10 +2583,7 @@ namespace alvoVan
 		//4
 		void trackBar4_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = 0;
-			Point mousePosition = MousePosition;
-			Point location = Location;
-			num = mousePosition.X - location.X;
+			int num = MousePosition.X - Location.X;
 			if(num <= 673)
 			{
 				trackBar4.Value = -2;
@@ -2646,10 +2615,7 @@ namespace alvoVan
 		//6
 		void trackBar6_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = 0;
-			Point mousePosition = MousePosition;
-			Point location = Location;
-			num = mousePosition.X - location.X;
+			int num = MousePosition.X - Location.X;
 			if(num <= 673)
 			{
 				trackBar6.Value = -2;
@@ -2681,10 +2647,7 @@ namespace alvoVan
 		//8
 		void trackBar8_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = 0;
-			Point mousePosition = MousePosition;
-			Point location = Location;
-			num = mousePosition.X - location.X;
+			int num = MousePosition.X - Location.X;
 			if(num <= 673)
 			{
 				trackBar8.Value = -2;
