@@ -2414,29 +2414,29 @@ namespace alvoVan
 		void trackBar1_MouseDown(object sender, MouseEventArgs e)
 		{
 			// LargeChange is 0 on these trackbars, so a click on the track alone would not move
-			// the thumb; this handler jumps to the clicked step instead. The x value is the screen
+			// the thumb; this handler jumps to the clicked step instead. cursorX is the screen
 			// cursor minus the form's outer left edge, so the thresholds depend on panel3 at 477,
 			// trackBar1 at 44 and the window frame. Each 20-px band is one step: up to 548 gives
 			// -2, 549-568 gives -1, 569-588 gives 0, 589-608 gives 1 and 609-628 gives 2. Beyond
 			// 628 nothing is changed.
-			int num = MousePosition.X - Location.X;
-			if(num <= 548)
+			int cursorX = MousePosition.X - Location.X;
+			if(cursorX <= 548)
 			{
 				trackBar1.Value = -2;
 			}
-			else if(num <= 568)
+			else if(cursorX <= 568)
 			{
 				trackBar1.Value = -1;
 			}
-			else if(num <= 588)
+			else if(cursorX <= 588)
 			{
 				trackBar1.Value = 0;
 			}
-			else if(num <= 608)
+			else if(cursorX <= 608)
 			{
 				trackBar1.Value = 1;
 			}
-			else if(num <= 628)
+			else if(cursorX <= 628)
 			{
 				trackBar1.Value = 2;
 			}
@@ -2453,24 +2453,24 @@ namespace alvoVan
 		//3
 		void trackBar3_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = MousePosition.X - Location.X;
-			if(num <= 548)
+			int cursorX = MousePosition.X - Location.X;
+			if(cursorX <= 548)
 			{
 				trackBar3.Value = -2;
 			}
-			else if(num <= 568)
+			else if(cursorX <= 568)
 			{
 				trackBar3.Value = -1;
 			}
-			else if(num <= 588)
+			else if(cursorX <= 588)
 			{
 				trackBar3.Value = 0;
 			}
-			else if(num <= 608)
+			else if(cursorX <= 608)
 			{
 				trackBar3.Value = 1;
 			}
-			else if(num <= 628)
+			else if(cursorX <= 628)
 			{
 				trackBar3.Value = 2;
 			}
@@ -2485,24 +2485,24 @@ namespace alvoVan
 		//5
 		void trackBar5_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = MousePosition.X - Location.X;
-			if(num <= 548)
+			int cursorX = MousePosition.X - Location.X;
+			if(cursorX <= 548)
 			{
 				trackBar5.Value = -2;
 			}
-			else if(num <= 568)
+			else if(cursorX <= 568)
 			{
 				trackBar5.Value = -1;
 			}
-			else if(num <= 588)
+			else if(cursorX <= 588)
 			{
 				trackBar5.Value = 0;
 			}
-			else if(num <= 608)
+			else if(cursorX <= 608)
 			{
 				trackBar5.Value = 1;
 			}
-			else if(num <= 628)
+			else if(cursorX <= 628)
 			{
 				trackBar5.Value = 2;
 			}
@@ -2517,24 +2517,24 @@ namespace alvoVan
 		//7
 		void trackBar7_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = MousePosition.X - Location.X;
-			if(num <= 548)
+			int cursorX = MousePosition.X - Location.X;
+			if(cursorX <= 548)
 			{
 				trackBar7.Value = -2;
 			}
-			else if(num <= 568)
+			else if(cursorX <= 568)
 			{
 				trackBar7.Value = -1;
 			}
-			else if(num <= 588)
+			else if(cursorX <= 588)
 			{
 				trackBar7.Value = 0;
 			}
-			else if(num <= 608)
+			else if(cursorX <= 608)
 			{
 				trackBar7.Value = 1;
 			}
-			else if(num <= 628)
+			else if(cursorX <= 628)
 			{
 				trackBar7.Value = 2;
 			}
@@ -2549,26 +2549,26 @@ namespace alvoVan
 		//2
 		void trackBar2_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = MousePosition.X - Location.X;
+			int cursorX = MousePosition.X - Location.X;
 			// Same bands as the front-parts column, shifted right by 125, the distance between the
 			// two trackbar columns (169 - 44).
-			if(num <= 673)
+			if(cursorX <= 673)
 			{
 				trackBar2.Value = -2;
 			}
-			else if(num <= 693)
+			else if(cursorX <= 693)
 			{
 				trackBar2.Value = -1;
 			}
-			else if(num <= 713)
+			else if(cursorX <= 713)
 			{
 				trackBar2.Value = 0;
 			}
-			else if(num <= 733)
+			else if(cursorX <= 733)
 			{
 				trackBar2.Value = 1;
 			}
-			else if(num <= 753)
+			else if(cursorX <= 753)
 			{
 				trackBar2.Value = 2;
 			}
@@ -2583,24 +2583,24 @@ namespace alvoVan
 		//4
 		void trackBar4_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = MousePosition.X - Location.X;
-			if(num <= 673)
+			int cursorX = MousePosition.X - Location.X;
+			if(cursorX <= 673)
 			{
 				trackBar4.Value = -2;
 			}
-			else if(num <= 693)
+			else if(cursorX <= 693)
 			{
 				trackBar4.Value = -1;
 			}
-			else if(num <= 713)
+			else if(cursorX <= 713)
 			{
 				trackBar4.Value = 0;
 			}
-			else if(num <= 733)
+			else if(cursorX <= 733)
 			{
 				trackBar4.Value = 1;
 			}
-			else if(num <= 753)
+			else if(cursorX <= 753)
 			{
 				trackBar4.Value = 2;
 			}
@@ -2615,24 +2615,24 @@ namespace alvoVan
 		//6
 		void trackBar6_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = MousePosition.X - Location.X;
-			if(num <= 673)
+			int cursorX = MousePosition.X - Location.X;
+			if(cursorX <= 673)
 			{
 				trackBar6.Value = -2;
 			}
-			else if(num <= 693)
+			else if(cursorX <= 693)
 			{
 				trackBar6.Value = -1;
 			}
-			else if(num <= 713)
+			else if(cursorX <= 713)
 			{
 				trackBar6.Value = 0;
 			}
-			else if(num <= 733)
+			else if(cursorX <= 733)
 			{
 				trackBar6.Value = 1;
 			}
-			else if(num <= 753)
+			else if(cursorX <= 753)
 			{
 				trackBar6.Value = 2;
 			}
@@ -2647,24 +2647,24 @@ namespace alvoVan
 		//8
 		void trackBar8_MouseDown(object sender, MouseEventArgs e)
 		{
-			int num = MousePosition.X - Location.X;
-			if(num <= 673)
+			int cursorX = MousePosition.X - Location.X;
+			if(cursorX <= 673)
 			{
 				trackBar8.Value = -2;
 			}
-			else if(num <= 693)
+			else if(cursorX <= 693)
 			{
 				trackBar8.Value = -1;
 			}
-			else if(num <= 713)
+			else if(cursorX <= 713)
 			{
 				trackBar8.Value = 0;
 			}
-			else if(num <= 733)
+			else if(cursorX <= 733)
 			{
 				trackBar8.Value = 1;
 			}
-			else if(num <= 753)
+			else if(cursorX <= 753)
 			{
 				trackBar8.Value = 2;
 			}
